@@ -65,7 +65,7 @@ namespace ReflectDemo
                 for (int i = 0 ; i < pas.Length ; i++)
                 {
                     ParameterInfo papa = pas[i];
-                    retdata = retdata+string.Format("{0}{1}", papa.ParameterType, papa.Name);
+                    retdata = retdata+string.Format("{0}{1} {2}", i > 0 ? ", " : "", papa.ParameterType, papa.Name);
                 }
                 retdata = retdata + ")\n" ;
                
