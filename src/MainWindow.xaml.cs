@@ -42,11 +42,11 @@ namespace ReflectDemo
         {
 
 
-            Type ttt = Type.GetType("ArrayList", false, true);
+            Type arrayListType = Type.GetType("ArrayList", false, true);
         }
         public void GetType3()
         {
-            Type t1 = typeof(int);
+            Type intType = typeof(int);
         }
 
         static void methods(Type t)
@@ -61,11 +61,11 @@ namespace ReflectDemo
                  retdata = retdata + mf.ToString()+"\n";
                 retdata= retdata + mf.ReturnType.FullName;//返回类型
                 retdata = retdata +"(" ;
-                ParameterInfo[] pas = mf.GetParameters();
-                for (int i = 0 ; i < pas.Length ; i++)
+                ParameterInfo[] parameters = mf.GetParameters();
+                for (int i = 0 ; i < parameters.Length ; i++)
                 {
-                    ParameterInfo papa = pas[i];
-                    retdata = retdata+string.Format("{0}{1} {2}", i > 0 ? ", " : "", papa.ParameterType, papa.Name);
+                    ParameterInfo parameter = parameters[i];
+                    retdata = retdata+string.Format("{0}{1} {2}", i > 0 ? ", " : "", parameter.ParameterType, parameter.Name);
                 }
                 retdata = retdata + ")\n" ;
                
@@ -105,9 +105,9 @@ namespace ReflectDemo
         static void proptry(Type t) {
 
                         PropertyInfo[]  property = t.GetProperties();
-            foreach (PropertyInfo f2 in property)
+            foreach (PropertyInfo pi in property)
             {
-                retdata = retdata + f2.ToString() + "\n";
+                retdata = retdata + pi.ToString() + "\n";
             }
         
         
