@@ -31,20 +31,20 @@ namespace ReflectDemo
            // once.
            Ttext.Text = retdata;
         }
-        public void GetType()
+        public void GetTypeFromInstance()
         {
             
             ArrayList arrayList = new ArrayList();
             Type arrayListType = arrayList.GetType();
 
         }
-        public void GetType2()
+        public void GetTypeFromName()
         {
 
 
             Type arrayListType = Type.GetType("ArrayList", false, true);
         }
-        public void GetType3()
+        public void GetTypeFromTypeof()
         {
             Type intType = typeof(int);
         }
@@ -102,7 +102,7 @@ namespace ReflectDemo
             
             }
         }
-        static void proptry(Type t) {
+        static void properties(Type t) {
 
                         PropertyInfo[]  property = t.GetProperties();
             foreach (PropertyInfo pi in property)
